@@ -493,4 +493,142 @@ namespace QuasaVia
             get;
         }
     }
+    /// <summary>
+    /// The coclass interface of TextFrameClass, built on VGCore.IVGTextFrame.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2FBA019E-B5E2-C3B0-412E-C843C16BAFDB")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(TextFrameClass))]
+    public interface TextFrame : global::VGCore.IVGTextFrame
+    {
+    }
+    /// <summary>
+    /// The coclass interface of TextFramesClass, built on VGCore.IVGTextFrames. It also declares the
+    /// members that the class holds beyond that interface, so that each is reached through COM.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2FBA019F-B5E2-C3B0-412E-C843C16BAFDB")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(TextFramesClass))]
+    public interface TextFrames : global::VGCore.IVGTextFrames
+    {
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        global::VGCore.TextFrame this[[global::System.Runtime.InteropServices.InAttribute()] int Index]
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        int Count
+        {
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        global::VGCore.TextRange All
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        global::VGCore.TextFrame First
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743814)]
+        global::VGCore.TextFrame Last
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+    }
+    /// <summary>
+    /// The coclass interface of TextLinesClass, built on VGCore.IVGTextLines. It also declares the
+    /// members that the class holds beyond that interface, so that each is reached through COM.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2FBA01A0-B5E2-C3B0-412E-C843C16BAFDB")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(TextLinesClass))]
+    public interface TextLines : global::VGCore.IVGTextLines
+    {
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        global::VGCore.TextRange this[[global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int Count = 1]
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        int Count
+        {
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+        global::VGCore.TextRange All
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        global::VGCore.TextRange First
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        global::VGCore.TextRange Last
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+    }
+    /// <summary>
+    /// The coclass interface of TextParagraphsClass, built on VGCore.IVGTextParagraphs. It also declares the
+    /// members that the class holds beyond that interface, so that each is reached through COM.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2FBA01A1-B5E2-C3B0-412E-C843C16BAFDB")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(TextParagraphsClass))]
+    public interface TextParagraphs : global::VGCore.IVGTextParagraphs
+    {
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        global::VGCore.TextRange this[[global::System.Runtime.InteropServices.InAttribute()] int Index, [global::System.Runtime.InteropServices.InAttribute()] int Count = 1]
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        int Count
+        {
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743811)]
+        global::VGCore.TextRange All
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
+        global::VGCore.TextRange First
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1610743813)]
+        global::VGCore.TextRange Last
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+    }
 }

@@ -23,6 +23,18 @@ namespace VGCore
     [Guid("12C100A2-3D51-9CAB-4669-130BF27EB0CE")]
     public class TextRangeClass : IVGTextRange, TextRange
     {
+        [DispId(0)]
+        public virtual extern string Text
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
         /// <summary>
         /// Returns a TextRange interface pointer, so the result can be passed to Combine, InRange,
         /// IsSame or CopyAttributes like any other range.

@@ -15,6 +15,13 @@ namespace VGCore
     [Guid("12C100A4-3D51-9CAB-4669-130BF27EB0CE")]
     public class TextTabPositionClass : IVGTextTabPosition, TextTabPosition
     {
+        [DispId(0)]
+        public virtual extern double Position
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743815)]
         public virtual extern void Delete();
