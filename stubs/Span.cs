@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.InteropServices;
 using VGCore;
 
 namespace HostStandIn
@@ -135,22 +136,27 @@ namespace HostStandIn
                 End = Start;
         }
 
+        /// <summary>
+        /// A range handed over in managed code may still be a COM wrapper around one of these.
+        /// </summary>
+        static Span Of(TextRange range) => range as Span ?? (Span)Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(range));
+
         public void Combine(TextRange Range)
         {
-            var other = (Span)Range;
+            var other = Of(Range);
             Start = Math.Min(Start, other.Start);
             End = Math.Max(End, other.End);
         }
 
         public bool InRange(TextRange Range)
         {
-            var other = (Span)Range;
+            var other = Of(Range);
             return other.Story == Story && other.Start <= Start && End <= other.End;
         }
 
         public bool IsSame(TextRange Range)
         {
-            var other = (Span)Range;
+            var other = Of(Range);
             return other.Story == Story && other.Start == Start && other.End == End;
         }
 
@@ -215,7 +221,7 @@ namespace HostStandIn
 
         public void CopyAttributes(TextRange SourceRange)
         {
-            var source = (Span)SourceRange;
+            var source = Of(SourceRange);
             for (int i = Start; i < End; i++)
                 Story.Attributes[i] = source.Story.Attributes[source.Start];
         }
