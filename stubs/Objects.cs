@@ -168,9 +168,11 @@ namespace HostStandIn
     public class Pieces : IVGTextLines, TextLines, IVGTextParagraphs, TextParagraphs, IVGTextWords, TextWords, LinesMembers, ParagraphsMembers
     {
         public readonly List<Span> Items;
+        readonly Story story;
 
         public Pieces(Story story, string separators, bool keepEmpty)
         {
+            this.story = story;
             Items = story.Split(separators, keepEmpty);
         }
 
@@ -182,12 +184,12 @@ namespace HostStandIn
             {
                 if (Index < 1 || Count < 1 || Index + Count - 1 > Items.Count)
                     throw new ArgumentOutOfRangeException(nameof(Index));
-                return new Span(Items[0].Story, Items[Index - 1].Start, Items[Index + Count - 2].End);
+                return new Span(story, Items[Index - 1].Start, Items[Index + Count - 2].End);
             }
         }
 
         public int Count => Items.Count;
-        public TextRange All => Items.Count == 0 ? Host.Story.Range(0, 0) : this[1, Items.Count];
+        public TextRange All => Items.Count == 0 ? story.Range(0, 0) : this[1, Items.Count];
         public TextRange First => this[1];
         public TextRange Last => this[Items.Count];
     }
