@@ -23,6 +23,7 @@ namespace HostStandIn
         delegate int Factory(ref Guid clsid, ref Guid iid, out IntPtr unknown);
 
         static readonly Factory factory = Create;
+        const string WordBreaks = " \t\r\n";
 
         [DllImport("ole32.dll")]
         static extern void HostRegisterFactory(Factory factory);
@@ -36,9 +37,9 @@ namespace HostStandIn
             { typeof(TextLinesClass).GUID, () => new Pieces(Story, "\r\n", true) },
             { typeof(QuasaVia.TextParagraphsClass).GUID, () => new Pieces(Story, "\r", true) },
             { typeof(TextParagraphsClass).GUID, () => new Pieces(Story, "\r", true) },
-            { typeof(TextWordsClass).GUID, () => new Pieces(Story, " \t\r\n", false) },
+            { typeof(TextWordsClass).GUID, () => new Pieces(Story, WordBreaks, false) },
             { typeof(TextRangeClass).GUID, () => Story.Range(0, Story.Text.Length) },
-            { typeof(TextRangesClass).GUID, () => new Ranges(new Pieces(Story, " \t\r\n", false).Items) },
+            { typeof(TextRangesClass).GUID, () => new Ranges(new Pieces(Story, WordBreaks, false).Items) },
             { typeof(TextTabPositionClass).GUID, () => Story.Tabs.First() },
             { typeof(TextTabPositionsClass).GUID, () => new Tabs(Story) },
             { typeof(TextureFillClass).GUID, () => Frame.Texture },

@@ -31,7 +31,15 @@ namespace HostStandIn
             Outline = new Part("no outline");
         }
 
-        public TextRange Range => Story.Range(Story.StartOf(this), Story.StartOf(this) + Length);
+        public TextRange Range
+        {
+            get
+            {
+                int start = Story.StartOf(this);
+                return Story.Range(start, start + Length);
+            }
+        }
+
         public TextFrame Previous => IsFirst ? null : Story.Frames[Index - 2];
         public TextFrame Next => IsLast ? null : Story.Frames[Index];
         public int Index => Story.Frames.IndexOf(this) + 1;

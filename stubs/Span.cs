@@ -36,7 +36,7 @@ namespace HostStandIn
 
         public TextRange Duplicate() => new Span(Story, Start, End);
         public void Delete() => Text = "";
-        public void Select() => Host.Selection = new Span(Story, Start, End);
+        public void Select() => Host.Selection = (Span)Duplicate();
         public void Copy() => Host.Clipboard = Text;
 
         public TextRange Paste()
@@ -96,18 +96,20 @@ namespace HostStandIn
         Span Insert(int at, string text, string font)
         {
             Story.Edit(at, at, text);
-            var inserted = new Span(Story, at, at + text.Length);
+            return new Span(Story, at, at + text.Length).InFont(font);
+        }
+
+        Span InFont(string font)
+        {
             if (font != null)
-                inserted.Format("Font", font);
-            return inserted;
+                Format("Font", font);
+            return this;
         }
 
         public TextRange Replace(string Text, cdrTextLanguage LanguageID = cdrTextLanguage.cdrLanguageNone, cdrTextCharSet CharSet = cdrTextCharSet.cdrCharSetMixed, string Font = null)
         {
             this.Text = Text;
-            if (Font != null)
-                Format("Font", Font);
-            return Duplicate();
+            return InFont(Font).Duplicate();
         }
 
         public TextRange ReplaceWide(string Text, cdrTextLanguage LanguageID, cdrTextCharSet CharSet, string Font) => Replace(Text, LanguageID, CharSet, Font);
