@@ -13,12 +13,12 @@ namespace QuasaVia
     /// ComImport with this Guid makes new TextFrameClass() activate the COM class with that CLSID
     /// instead of building a managed object. ClassInterfaceType.None means no class interface is
     /// generated, so late-bound and interface callers reach members through IVGTextFrame or
-    /// TextFrame. TypeLibType 2 is TypeLibTypeFlags.FCanCreate.
+    /// TextFrame. FCanCreate marks the class as creatable.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2FBA009E-B5E2-C3B0-412E-C843C16BAFDB")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class TextFrameClass : global::VGCore.IVGTextFrame, TextFrame
     {
         /// <summary>
@@ -254,15 +254,14 @@ namespace QuasaVia
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743831)]
         public virtual extern global::VGCore.Outline Outline
         {
-            // TypeLibFunc 1 is TypeLibFuncFlags.FRestricted, which marks the accessor as
-            // restricted in the type library so macro languages hide it. .NET callers still reach
-            // it through this class.
+            // TypeLibFuncFlags.FRestricted marks the accessor as restricted in the type library so
+            // macro languages hide it. .NET callers still reach it through this class.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -275,7 +274,7 @@ namespace QuasaVia
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2FBA009F-B5E2-C3B0-412E-C843C16BAFDB")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class TextFramesClass : global::VGCore.IVGTextFrames, TextFrames, global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -359,7 +358,7 @@ namespace QuasaVia
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2FBA00A0-B5E2-C3B0-412E-C843C16BAFDB")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class TextLinesClass : global::VGCore.IVGTextLines, TextLines, global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -430,7 +429,7 @@ namespace QuasaVia
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2FBA00A1-B5E2-C3B0-412E-C843C16BAFDB")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class TextParagraphsClass : global::VGCore.IVGTextParagraphs, TextParagraphs, global::System.Collections.IEnumerable
     {
         /// <summary>

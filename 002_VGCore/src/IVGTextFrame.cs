@@ -115,10 +115,10 @@ namespace VGCore
         [DispId(1610743831)]
         Outline Outline
         {
-            [TypeLibFunc((short)1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
-            [TypeLibFunc((short)1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
