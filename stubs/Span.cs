@@ -123,7 +123,7 @@ namespace HostStandIn
             Format("LineSpacingType", (int)Type);
             string[] names = { "LineSpacing", "ParaBefore", "ParaAfter" };
             float[] values = { LineSpacing, ParaBefore, ParaAfter };
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < names.Length; i++)
             {
                 if (values[i] != -1)
                     Format(names[i], values[i]);
